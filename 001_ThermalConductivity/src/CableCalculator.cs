@@ -311,22 +311,22 @@ namespace ThermalConductivity
                 case "CYH":
                     // Step is in millimetres and the dimensions are in metres. Only half of the
                     // rows are counted around the horizontal shell.
-                    double LengthRows = Math.Ceiling(tank.Length / (tank.Step / 1000));
+                    double LengthRows = Math.Ceiling(tank.Length / (tank.Step / 1000.0));
                     res = LengthRows / 2 * Math.PI * tank.Diameter; // длина труб на боковине
                     break;
 
                 case "CYV":
-                    double RowCount = Math.Ceiling(tank.Height * tank.HeatingHeight / (tank.Step / 1000));
+                    double RowCount = Math.Ceiling(tank.Height * tank.HeatingHeight / (tank.Step / 1000.0));
                     res = RowCount * Math.PI * tank.Diameter; // длина труб на боковине
                     break;
 
                 case "RCT":
-                    double RowCount2 = Math.Ceiling(tank.Height * tank.HeatingHeight / (tank.Step / 1000));
+                    double RowCount2 = Math.Ceiling(tank.Height * tank.HeatingHeight / (tank.Step / 1000.0));
                     res = ((tank.Diameter + tank.Length) * 2) * RowCount2; // длина труб на боковине
                     break;
 
                 case "SPH":
-                    double RowSpClt = Math.Ceiling(tank.Diameter / (tank.Step / 1000));
+                    double RowSpClt = Math.Ceiling(tank.Diameter / (tank.Step / 1000.0));
                     res = RowSpClt / 2 * Math.PI * tank.Diameter; // длина труб на боковине
                     break;
             }

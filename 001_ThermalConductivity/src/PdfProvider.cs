@@ -16,10 +16,10 @@ namespace ThermalConductivity
         private static int tableWidth = 100;
 
         /// <summary>
-        /// Font is loaded from the Windows font folder with IDENTITY_H so Cyrillic text renders; if
+        /// Font is loaded from the system's font folder with IDENTITY_H so Cyrillic text renders; if
         /// arial.ttf is absent, the static initializer throws and the whole class becomes unusable.
         /// </summary>
-        private static BaseFont baseFont = BaseFont.CreateFont("C:\\Windows\\Fonts\\arial.ttf", BaseFont.IDENTITY_H, false);
+        private static BaseFont baseFont = BaseFont.CreateFont(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf"), BaseFont.IDENTITY_H, false);
         private static BaseColor baseColor = new BaseColor(System.Drawing.Color.Black);
 
         private static Font mainHeaderFont = new Font(baseFont, 16, Font.BOLD, baseColor);
@@ -75,7 +75,7 @@ namespace ThermalConductivity
                 returnTable = new PdfPTable(2);
                 returnTable.AddCell(cell);
 
-                Image image = Image.GetInstance(ThermalConductivity.Properties.Resources.logo_white , System.Drawing.Imaging.ImageFormat.Png);
+                Image image = Image.GetInstance((byte[])new System.Drawing.ImageConverter().ConvertTo(ThermalConductivity.Properties.Resources.logo_white, typeof(byte[])));
 
                 image.ScaleToFit(190, 150);
 
@@ -332,7 +332,7 @@ namespace ThermalConductivity
             document.Close();
         }
 
-        private static string[][] GetMainValues(Pipe pipe, Project project)
+        internal static string[][] GetMainValues(Pipe pipe, Project project)
         {
             string[][] values = new string[4][];
             values[0] = new string[] { "_Наименование проекта", "_Наименование линии", "_Объект" };
@@ -344,7 +344,7 @@ namespace ThermalConductivity
             return values;
         }
 
-        private static string[][] GetInputValues(Pipe pipe)
+        internal static string[][] GetInputValues(Pipe pipe)
         {
             // Left and right columns must both have 13 entries; unused right-hand slots are padded
             // with empty rows.
@@ -391,7 +391,7 @@ namespace ThermalConductivity
             return Combine(left, rigth, count);
         }
 
-        private static string[][] GetResultValues(PipeResult result)
+        internal static string[][] GetResultValues(PipeResult result)
         {
             int count = 6;
             string[][] left = new string[count][];
@@ -481,7 +481,7 @@ namespace ThermalConductivity
             document.Close();
         }
 
-        private static string[][] GetMainValues(Tank tank, Project project)
+        internal static string[][] GetMainValues(Tank tank, Project project)
         {
             string[][] values = new string[4][];
             values[0] = new string[] { "_Наименование проекта", "_Наименование емкости", "_Объект" };
@@ -491,7 +491,7 @@ namespace ThermalConductivity
             return values;
         }
 
-        private static string[][] GetInputValues(Tank tank , TankResult result)
+        internal static string[][] GetInputValues(Tank tank , TankResult result)
         {
             // Both columns have 13 rows; left[12] is a blank filler row to keep them level.
             int count = 13;
@@ -574,7 +574,7 @@ namespace ThermalConductivity
             return Combine(left, rigth, count);
         }
 
-        private static string[][] GetResultValues(TankResult result)
+        internal static string[][] GetResultValues(TankResult result)
         {
             // The result block is four rows; the final left row is filler.
             int count = 4;
@@ -644,7 +644,7 @@ namespace ThermalConductivity
 
             document.Close();
         }
-        private static string[][] GetMainValues(Resistive res, Project project)
+        internal static string[][] GetMainValues(Resistive res, Project project)
         {
             string[][] values = new string[4][];
             values[0] = new string[] { "_Наименование проекта", "_Наименование линии", "_Объект" };
@@ -654,7 +654,7 @@ namespace ThermalConductivity
             return values;
         }
 
-        private static string[][] GetInputValues(Resistive res)
+        internal static string[][] GetInputValues(Resistive res)
         {
             int count = 13;
             string[][] left = new string[count][];
@@ -702,7 +702,7 @@ namespace ThermalConductivity
             return Combine(left, rigth, count);
         }
 
-        private static string[][] GetResultValues(ResistiveResult result)
+        internal static string[][] GetResultValues(ResistiveResult result)
         {
             int count = 7;
             string[][] left = new string[count][];
@@ -738,7 +738,7 @@ namespace ThermalConductivity
             rigth[0] = GetRow("Мощность при поддержании температуры", result.MaintaiedPower , "Вт/м");
             rigth[1] = GetRow("Суммарная мощность при поддержании температуры", result.SummaryMaintainedPower, "Вт");
             rigth[2] = GetRow("Длина одного плеча обогрева", result.ShoulderLength , "м");
-            rigth[3] = GetRow("Длина нагревательного кабеля на одно плечо обогрева", result.ShoulderCableLength , "м");
+            rigth[3] = GetRow("Длина нагревательного кабеля на одно плечо обогрева", result.CableOnOneShoulder , "м");
             rigth[4] = GetRow("Суммарная длина нагревательного кабеля", result.SummaryCableLength , "м");
             rigth[5] = GetRow("Рабочий ток одного плеча обогрева", result.ShoulderAmperage , "А");
             rigth[6] = GetRow("Температура неконтролируемого разогрева", result.UncontrolTemp, "°C");

@@ -149,7 +149,7 @@ namespace ThermalConductivity.Forms
             pipeResults.Clear();
 
             foreach (Pipe pipe in Project.Pipes)
-                pipeResults.Add(pipe.Calculate());
+                pipeResults.Add((PipeResult)pipe.Calculate());
             // The selected object's result is shown only after every result is rebuilt, because
             // LoadResult looks results up in pipeResults. If Pipes is empty or SelectedPipe is out
             // of range, this indexer throws.
@@ -221,7 +221,7 @@ namespace ThermalConductivity.Forms
             tankResults.Clear();
 
             foreach (Tank tank in Project.Tanks)
-                tankResults.Add(tank.Calculate());
+                tankResults.Add((TankResult)tank.Calculate());
             // Same as for pipes: an empty Tanks list or a stale SelectedTank throws here.
             LoadResult(Project.Tanks[SelectedTank]);
 
@@ -269,7 +269,7 @@ namespace ThermalConductivity.Forms
             resistiveResults.Clear();
 
             foreach (Resistive res in Project.Resistives)
-                resistiveResults.Add(res.Calculate());
+                resistiveResults.Add((ResistiveResult)res.Calculate());
             // An empty Resistives list or a stale SelectedResistive throws here.
             LoadResult(Project.Resistives[SelectedResistive]);
 
@@ -635,7 +635,7 @@ namespace ThermalConductivity.Forms
         /// <typeparam name="T">Тип списка</typeparam>
         /// <param name="cbox">ComboBox</param>
         /// <param name="data">Данные</param>
-        internal static void LoadCell<T>(DataGridViewComboBoxColumn cbox, IEnumerable<T> data)
+        internal static void SetComboDataSource<T>(DataGridViewComboBoxColumn cbox, IEnumerable<T> data)
         {
             BindingSource bindSrc = new BindingSource();
             // Setting the DataSource to a Type fixes the item type so the list can be filled with

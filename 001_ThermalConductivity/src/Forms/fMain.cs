@@ -460,7 +460,7 @@ namespace ThermalConductivity.Forms
             pipeResults.Remove(pipeResults.Find(x => x.Object.Equals(Project.Pipes[SelectedPipe])));
             // Indexes Project.Pipes with SelectedPipe and does not check the count. The list must
             // be non-empty and SelectedPipe must be in range, or this throws.
-            PipeResult Result = Project.Pipes[SelectedPipe].Calculate();
+            PipeResult Result = (PipeResult)Project.Pipes[SelectedPipe].Calculate();
             pipeResults.Add(Result);
             LoadResult(Project.Pipes[SelectedPipe]);
             // The status bar shows the error count of this one result only, not a total for the
@@ -489,7 +489,7 @@ namespace ThermalConductivity.Forms
             // Same replace-then-add order as for pipes, so tankResults holds one entry per tank. A
             // missing earlier result makes Remove a no-op.
             tankResults.Remove(tankResults.Find(x => x.Object.Equals(Project.Tanks[SelectedTank])));
-            TankResult result = Project.Tanks[SelectedTank].Calculate();
+            TankResult result = (TankResult)Project.Tanks[SelectedTank].Calculate();
             tankResults.Add(result);
             LoadResult(Project.Tanks[SelectedTank]);
             // The error count is for the selected tank only. It replaces any total shown by an
@@ -517,7 +517,7 @@ namespace ThermalConductivity.Forms
             // Same replace-then-add rule for the resistive list. The Save call above must run
             // first so the calculation sees the current grid values.
             resistiveResults.Remove(resistiveResults.Find(x => x.Object.Equals(Project.Resistives[SelectedResistive])));
-            ResistiveResult Result = Project.Resistives[SelectedResistive].Calculate();
+            ResistiveResult Result = (ResistiveResult)Project.Resistives[SelectedResistive].Calculate();
             resistiveResults.Add(Result);
             LoadResult(Project.Resistives[SelectedResistive]);
             toolStripStatusErrors.Text = String.Format("Ошибки: {0}", Result.Errors.Count);
