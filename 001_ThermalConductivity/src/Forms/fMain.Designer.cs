@@ -1481,6 +1481,7 @@ namespace ThermalConductivity.Forms
             this.dgvPipes.AllowUserToResizeRows = false;
             this.dgvPipes.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgvPipes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvPipes.ContextMenuStrip = this.contextMenuStripCopy;
             this.dgvPipes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPipes.Location = new System.Drawing.Point(0, 81);
             this.dgvPipes.MultiSelect = false;
@@ -1523,6 +1524,7 @@ namespace ThermalConductivity.Forms
             this.dgvResistive.AllowUserToResizeRows = false;
             this.dgvResistive.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgvResistive.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvResistive.ContextMenuStrip = this.contextMenuStripCopy;
             this.dgvResistive.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvResistive.Location = new System.Drawing.Point(0, 81);
             this.dgvResistive.MultiSelect = false;
@@ -1565,6 +1567,7 @@ namespace ThermalConductivity.Forms
             this.dgvTanks.AllowUserToResizeRows = false;
             this.dgvTanks.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgvTanks.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvTanks.ContextMenuStrip = this.contextMenuStripCopy;
             this.dgvTanks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTanks.Location = new System.Drawing.Point(0, 81);
             this.dgvTanks.MultiSelect = false;
