@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ThermalConductivity.Forms;
 using ThermalConductivity.Projects;
 using ThermalConductivity.Properties;
-using ThermalConductivity.Providers;
 using Xunit;
 
 namespace ThermalConductivity.Tests
@@ -50,12 +49,7 @@ namespace ThermalConductivity.Tests
         {
             var project = new Project { ProjectName = "Резистивный" };
             project.Resistives.Add(new Resistive { Diameter = 57, Thickness = 50, Length = 100, MaintainedTemperature = 5, MinEnvironmentTemperature = -40 });
-            string file = TempFile(".tc");
-            XmlProvider.Save(project, file);
-            var window = new MainWindow(newProject: false);
-            Dialog.Answer(Dialog.File(window.Get<OpenFileDialog>("openFileDialog"), file));
-            window.Click("toolStripButtonOpen");
-            return window;
+            return MainWindow.Open(project);
         }
 
         [Fact]

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using ThermalConductivity.Projects;
-using ThermalConductivity.Providers;
 using Xunit;
 
 namespace ThermalConductivity.Tests
@@ -39,14 +38,8 @@ namespace ThermalConductivity.Tests
             project.Pipes.Add(new Pipe { Diameter = 57, Thickness = 50, MaintainedTemperature = 5, MinEnvironmentTemperature = -40 });
             project.Tanks.Add(new Tank { Diameter = 2, Height = 3, Thickness = 50, MaintainedTemperature = 30 });
             project.Resistives.Add(new Resistive { Diameter = 57, Thickness = 50, Length = 100, MaintainedTemperature = 5, MinEnvironmentTemperature = -40 });
-            string file = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".tc");
-            XmlProvider.Save(project, file);
-
-            using (var window = new MainWindow(newProject: false))
+            using (var window = MainWindow.Open(project))
             {
-                Dialog.Answer(Dialog.File(window.Get<OpenFileDialog>("openFileDialog"), file));
-                window.Click("toolStripButtonOpen");
-
                 var pipe = new[] { "Теплотехнический расчет трубопровода", "Тип", "Труба стальная бесшовная", "13,95 Вт/м", "НТКэ 17" };
                 var tank = new[] { "Теплотехнический расчет емкости", "Цилиндрическая вертикальная", "753,98 Вт/м", "25,13 м²", "НТКэ 17" };
                 var res = new[] { "Теплотехнический расчет трубопровода", "Кол-во плеч обогрева", "РК 200", "Линия", "37,36 °C" };

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ThermalConductivity.Forms;
 using ThermalConductivity.Projects;
+using ThermalConductivity.Providers;
 
 namespace ThermalConductivity.Tests
 {
@@ -20,6 +21,19 @@ namespace ThermalConductivity.Tests
             Application.DoEvents();
             if (newProject)
                 Click("toolStripButtonNew");
+        }
+
+        /// <summary>
+        /// Opens the project through a project file, as the user does with "Открыть".
+        /// </summary>
+        public static MainWindow Open(Project project)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".tc");
+            XmlProvider.Save(project, file);
+            var window = new MainWindow(newProject: false);
+            Dialog.Answer(Dialog.File(window.Get<OpenFileDialog>("openFileDialog"), file));
+            window.Click("toolStripButtonOpen");
+            return window;
         }
 
         public T Get<T>(string name) => Dialog.Field<T>(Form, name);
