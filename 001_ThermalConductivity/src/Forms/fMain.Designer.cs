@@ -1843,7 +1843,6 @@ namespace ThermalConductivity.Forms
             this.btCalculatePipe.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btCalculatePipe.ForeColor = System.Drawing.Color.FromArgb(36, 61, 153);
             this.btCalculatePipe.ContextMenuStrip = this.contextMenuPipeCalculate;
-            this.btCalculatePipe.Enabled = true;
             this.btCalculatePipe.Location = new System.Drawing.Point(910, 15);
             this.btCalculatePipe.Name = "btCalculatePipe";
             this.btCalculatePipe.Size = new System.Drawing.Size(100, 28);
@@ -2062,7 +2061,6 @@ namespace ThermalConductivity.Forms
             this.btCalculateRes.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btCalculateRes.ForeColor = System.Drawing.Color.FromArgb(36, 61, 153);
             this.btCalculateRes.ContextMenuStrip = this.contextMenuResCalculate;
-            this.btCalculateRes.Enabled = true;
             this.btCalculateRes.Location = new System.Drawing.Point(910, 15);
             this.btCalculateRes.Name = "btCalculateRes";
             this.btCalculateRes.Size = new System.Drawing.Size(100, 28);
@@ -2281,7 +2279,6 @@ namespace ThermalConductivity.Forms
             this.btCalculateTank.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btCalculateTank.ForeColor = System.Drawing.Color.FromArgb(36, 61, 153);
             this.btCalculateTank.ContextMenuStrip = this.contextMenuTankCalculate;
-            this.btCalculateTank.Enabled = true;
             this.btCalculateTank.Location = new System.Drawing.Point(910, 15);
             this.btCalculateTank.Name = "btCalculateTank";
             this.btCalculateTank.Size = new System.Drawing.Size(100, 28);
