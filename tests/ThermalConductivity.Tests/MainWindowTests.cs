@@ -282,29 +282,40 @@ namespace ThermalConductivity.Tests
         [Fact]
         public void SaveThenOpenGivesBackTheProject()
         {
-            string file = TempFile(".tc");
-            using (var window = new MainWindow())
+            string folder = Directory.CreateDirectory(TempFile("")).FullName;
+            try
             {
-                window.Get<TextBox>("tbProjPropProjectName").Text = "Сохраненный";
-                window.Get<TextBox>("tbProjPropCustomer").Text = "Заказчик";
-                AddPipe(window, 0);
-                AddTank(window, 0);
-                Dialog.Answer(Dialog.File(window.Get<SaveFileDialog>("saveFileDialog"), file));
-                window.Click("toolStripButtonSaveAs");
-                Dialog.Answer(Dialog.Result(DialogResult.No));
-                window.Click("toolStripButtonCloseProject");
-                Assert.Null(window.Project);
-                Assert.Equal(0, window.Get<DataGridView>("dgvPipes").Rows.Count);
+                using (var window = new MainWindow())
+                {
+                    window.Get<TextBox>("tbProjPropProjectName").Text = "Сохраненный";
+                    AddPipe(window, 0);
+                    AddTank(window, 0);
+                    Dialog.Answer(Dialog.File(window.Get<SaveFileDialog>("saveFileDialog"), Path.Combine(folder, "первый.tc")));
+                    window.Click("toolStripButtonSaveAs");
+                    Assert.Equal(folder, Settings.Default.PathToSave);
 
-                Dialog.Answer(Dialog.File(window.Get<OpenFileDialog>("openFileDialog"), file));
-                window.Click("toolStripButtonOpen");
-                Assert.Equal("Сохраненный", window.Project.ProjectName);
-                Assert.Equal("Заказчик", window.Get<TextBox>("tbProjPropCustomer").Text);
-                Assert.Equal(50, window.Project.Pipes.Single().Thickness);
-                Assert.Equal(57, window.Cell("dgvPipes", 0, "dgvcPipeDiam"));
-                Assert.Equal("CYV", window.Cell("dgvTanks", 0, "dgvcTankType"));
-                Assert.Equal(3, window.Project.Tanks.Single().Height);
-                Assert.True(window.Get<ToolStripMenuItem>("toolStripMenuItemCalculateChosenTank").Enabled);
+                    // Save writes into the remembered folder under the project's name.
+                    window.Get<TextBox>("tbProjPropCustomer").Text = "Заказчик";
+                    window.Click("toolStripButtonSave");
+                    Dialog.Answer(Dialog.Result(DialogResult.No));
+                    window.Click("toolStripButtonCloseProject");
+                    Assert.Null(window.Project);
+                    Assert.Equal(0, window.Get<DataGridView>("dgvPipes").Rows.Count);
+
+                    Dialog.Answer(Dialog.File(window.Get<OpenFileDialog>("openFileDialog"), Path.Combine(folder, "Сохраненный.tc")));
+                    window.Click("toolStripButtonOpen");
+                    Assert.Equal("Сохраненный", window.Project.ProjectName);
+                    Assert.Equal("Заказчик", window.Get<TextBox>("tbProjPropCustomer").Text);
+                    Assert.Equal(50, window.Project.Pipes.Single().Thickness);
+                    Assert.Equal(57, window.Cell("dgvPipes", 0, "dgvcPipeDiam"));
+                    Assert.Equal("CYV", window.Cell("dgvTanks", 0, "dgvcTankType"));
+                    Assert.Equal(3, window.Project.Tanks.Single().Height);
+                    Assert.True(window.Get<ToolStripMenuItem>("toolStripMenuItemCalculateChosenTank").Enabled);
+                }
+            }
+            finally
+            {
+                Settings.Default.PathToSave = "";
             }
         }
 
