@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -87,6 +88,14 @@ namespace ThermalConductivity.Tests
                 window.Select("dgvPipes", 1);
                 Assert.Equal("11", window.Text("lbRPipeCableLength"));
                 Assert.Equal("Ошибки: 0", window.Get<ToolStripStatusLabel>("toolStripStatusErrors").Text);
+
+                // With the second pipe chosen, the project is closed: the next starts with its first.
+                Dialog.Answer(Dialog.Result(DialogResult.No));
+                window.Click("toolStripButtonCloseProject");
+                window.Click("toolStripButtonNew");
+                AddPipe(window, 0);
+                window.Click("toolStripMenuItemCalculateChosenPipe");
+                Assert.Equal("2", window.Text("lbRPipeCableLength"));
             }
         }
 
@@ -172,12 +181,19 @@ namespace ThermalConductivity.Tests
             using (var window = new MainWindow())
             {
                 var grid = window.Get<DataGridView>("dgvPipes");
+                var menu = window.Get<ContextMenuStrip>("contextMenuStripCopy");
+                // Over no row the copy menu stays closed.
+                window.RightClick("dgvPipes", new Point(grid.Width / 2, grid.Height / 2));
+                Assert.False(menu.Visible);
+
                 AddPipe(window, 0);
                 window.Click("btAddPipe");
                 window.Edit("dgvPipes", 1, "dgvcPipeName", "Вторая");
 
                 window.RightClick("dgvPipes", 0);
+                Assert.True(menu.Visible);
                 window.Click("toolStripMenuItemCopy");
+                menu.Close();
                 Assert.Equal(3, window.Project.Pipes.Count);
                 Assert.Equal(3, grid.Rows.Count);
                 Assert.Equal(50, window.Project.Pipes[2].Thickness);
@@ -294,17 +310,22 @@ namespace ThermalConductivity.Tests
                     window.Click("toolStripButtonSaveAs");
                     Assert.Equal(folder, Settings.Default.PathToSave);
 
-                    // Save writes into the remembered folder under the project's name.
+                    // Save writes into the remembered folder under the name as it stands on screen.
                     window.Get<TextBox>("tbProjPropCustomer").Text = "Заказчик";
+                    window.Get<TextBox>("tbProjPropProjectName").Text = "Переименованный";
                     window.Click("toolStripButtonSave");
-                    Dialog.Answer(Dialog.Result(DialogResult.No));
+                    Assert.True(File.Exists(Path.Combine(folder, "Переименованный.tc")));
+
+                    // Closing with «Да» saves through the dialog, then closes.
+                    Dialog.Answer(Dialog.Result(DialogResult.Yes), Dialog.File(window.Get<SaveFileDialog>("saveFileDialog"), Path.Combine(folder, "второй.tc")));
                     window.Click("toolStripButtonCloseProject");
                     Assert.Null(window.Project);
                     Assert.Equal(0, window.Get<DataGridView>("dgvPipes").Rows.Count);
+                    Assert.True(File.Exists(Path.Combine(folder, "второй.tc")));
 
-                    Dialog.Answer(Dialog.File(window.Get<OpenFileDialog>("openFileDialog"), Path.Combine(folder, "Сохраненный.tc")));
+                    Dialog.Answer(Dialog.File(window.Get<OpenFileDialog>("openFileDialog"), Path.Combine(folder, "Переименованный.tc")));
                     window.Click("toolStripButtonOpen");
-                    Assert.Equal("Сохраненный", window.Project.ProjectName);
+                    Assert.Equal("Переименованный", window.Project.ProjectName);
                     Assert.Equal("Заказчик", window.Get<TextBox>("tbProjPropCustomer").Text);
                     Assert.Equal(50, window.Project.Pipes.Single().Thickness);
                     Assert.Equal(57, window.Cell("dgvPipes", 0, "dgvcPipeDiam"));

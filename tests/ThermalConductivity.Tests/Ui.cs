@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -76,12 +77,23 @@ namespace ThermalConductivity.Tests
         /// </summary>
         public void RightClick(string grid, int row)
         {
+            var cell = Get<DataGridView>(grid).GetCellDisplayRectangle(1, row, false);
+            RightClick(grid, new Point(cell.X + 2, cell.Y + 2));
+        }
+
+        /// <summary>
+        /// Presses and releases the right button at a point of the grid, with the pointer there, as
+        /// the window system hands them to the grid.
+        /// </summary>
+        public void RightClick(string grid, Point at)
+        {
             var dgv = Get<DataGridView>(grid);
-            var cell = dgv.GetCellDisplayRectangle(1, row, false);
-            typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(dgv, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 2, cell.Y + 2, 0) });
-            // What the grid does on the right button's release under Mono.
-            typeof(ContextMenuStrip).GetMethod("SetSourceControl", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv.ContextMenuStrip, new object[] { dgv });
+            Cursor.Position = dgv.PointToScreen(at);
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            // WM_RBUTTONDOWN with the right button held, then WM_RBUTTONUP.
+            wndProc.Invoke(dgv, new object[] { Message.Create(dgv.Handle, 0x0204, (IntPtr)2, (IntPtr)(at.X | at.Y << 16)) });
+            wndProc.Invoke(dgv, new object[] { Message.Create(dgv.Handle, 0x0205, IntPtr.Zero, (IntPtr)(at.X | at.Y << 16)) });
+            Application.DoEvents();
         }
 
         public object Cell(string grid, int row, string column) => Get<DataGridView>(grid).Rows[row].Cells[Get<DataGridViewColumn>(column).Index].Value;

@@ -61,7 +61,7 @@ namespace ThermalConductivity.Tests
                 Assert.Equal(new FileInfo(Path.Combine(Build, "Updater.exe")).Length, new FileInfo(Path.Combine(folder, "Updater.exe")).Length);
 
                 File.WriteAllText(Path.Combine(root, "Version.xml"),
-                    $"<Version><ProgrammVersion>{Program.AppVersion}</ProgrammVersion><UpdaterVersion>2.0.0.0</UpdaterVersion></Version>");
+                    $"<Version><ProgrammVersion>{Program.AppVersion}</ProgrammVersion><UpdaterVersion>{Program.UpdaterVersion}</UpdaterVersion></Version>");
                 File.Delete(Path.Combine(folder, "Updater.exe"));
                 Assert.False(UpdateProvider.CheckUpdates());
                 Assert.False(File.Exists(Path.Combine(folder, "Updater.exe")));
@@ -78,15 +78,19 @@ namespace ThermalConductivity.Tests
             string folder = Directory.CreateDirectory(root + "-program").FullName;
             File.Copy(Path.Combine(Build, "Updater.exe"), Path.Combine(folder, "Updater.exe"));
             Run("mono", $"Updater.exe {url} anonymous guest", folder);
+            // The program that the Updater started runs from that folder.
+            var started = Process.Start(new ProcessStartInfo("bash", $"-c \"for p in /proc/[0-9]*; do [ \\\"$(readlink $p/cwd)\\\" = '{folder}' ] && grep -q ThermalConductivity.exe $p/cmdline && echo ${{p#/proc/}}; done; true\"")
+                { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
             try
             {
+                Assert.NotEmpty(started);
                 foreach (var name in new[] { "ThermalConductivity.exe", "ThermalConductivity.db", "EntityFramework.dll" })
                     Assert.Equal(new FileInfo(Path.Combine(Build, name)).Length, new FileInfo(Path.Combine(folder, name)).Length);
             }
             finally
             {
-                // The program that the Updater started runs from that folder.
-                Run("bash", $"-c \"for p in /proc/[0-9]*; do [ \\\"$(readlink $p/cwd)\\\" = '{folder}' ] && kill ${{p#/proc/}}; done; true\"");
+                foreach (var id in started)
+                    Process.GetProcessById(int.Parse(id)).Kill();
             }
         }
 

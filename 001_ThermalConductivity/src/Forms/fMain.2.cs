@@ -389,6 +389,16 @@ namespace ThermalConductivity.Forms
         }
 
         /// <summary>
+        /// The grids' copy menu opens only over a data row, as a row's own menu does.
+        /// </summary>
+        private void contextMenuStripCopy_Opening(object sender, CancelEventArgs e)
+        {
+            var grid = (DataGridView)contextMenuStripCopy.SourceControl;
+            var point = grid.PointToClient(Cursor.Position);
+            e.Cancel = grid.HitTest(point.X, point.Y).RowIndex < 0;
+        }
+
+        /// <summary>
         /// A right click selects the row under the pointer, both in the project and visually, so
         /// that the copy command acts on that row and not on the previous selection.
         /// </summary>

@@ -749,12 +749,13 @@ namespace ThermalConductivity.Forms
 
         private bool CloseProject()
         {
-            // Yes and Cancel return before the teardown below, so only the No answer reaches it.
-            // The result of a Yes save becomes the caller's answer.
+            // Cancel, and a Yes whose save is cancelled or fails, return before the teardown
+            // below and keep the project open.
             switch (MessageBox.Show("Сохранить изменения?", "Сохранение", MessageBoxButtons.YesNoCancel))
             {
                 case DialogResult.Yes:
-                    return SaveProjectFile(true);
+                    if (!SaveProjectFile(true)) return false;
+                    break;
                 case DialogResult.Cancel:
                     return false;
             }
@@ -765,6 +766,8 @@ namespace ThermalConductivity.Forms
             dgvPipes.Rows.Clear();
             dgvTanks.Rows.Clear();
             dgvResistive.Rows.Clear();
+            // The next project starts with its first objects chosen.
+            SelectedPipe = SelectedTank = SelectedResistive = 0;
             ClearResults();
             HideInterface();
             // All three lock methods run regardless of what the project held, so every tab returns
@@ -819,7 +822,7 @@ namespace ThermalConductivity.Forms
 
         private bool SaveProjectFile(bool ShowDialog)
         {
-            string file = Settings.Default.PathToSave + "\\" + Project.ProjectName + ".tc";
+            string file = Settings.Default.PathToSave + "\\" + tbProjPropProjectName.Text + ".tc";
 
             // The non-short-circuit "|" evaluates both operands. Either an empty stored folder or
             // an explicit request forces the dialog.
@@ -829,7 +832,7 @@ namespace ThermalConductivity.Forms
 
                 file = saveFileDialog.FileName;
                 // Only the folder is remembered, not the file name. Later silent saves rebuild the
-                // name from the current ProjectName, so renaming the project writes a new file in
+                // name from the name box as it stands, so renaming the project writes a new file in
                 // the same folder.
                 Settings.Default.PathToSave = System.IO.Path.GetDirectoryName(file);
             }

@@ -838,6 +838,7 @@ namespace ThermalConductivity.Forms
             this.toolStripMenuItemCopy});
             this.contextMenuStripCopy.Name = "contextMenuStripCopy";
             this.contextMenuStripCopy.Size = new System.Drawing.Size(141, 26);
+            this.contextMenuStripCopy.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStripCopy_Opening);
             // 
             // label4
             // 
