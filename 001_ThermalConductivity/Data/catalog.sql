@@ -1,3 +1,4 @@
+-- Цифры справочников написаны для этой сборки: это не каталог производителя.
 -- Справочники программы: схема и строки. The build creates ThermalConductivity.db beside the exe
 -- from this script (sqlite3 ThermalConductivity.db < catalog.sql). Tables and columns follow
 -- Entity Framework's default mapping of the classes in src/Models.
