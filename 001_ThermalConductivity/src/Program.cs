@@ -28,7 +28,7 @@ namespace ThermalConductivity
             Application.SetCompatibleTextRenderingDefault(false);
             UpdateProvider.URL = Settings.Default.Url;
             UpdateProvider.Name = Settings.Default.Name;
-            UpdateProvider.Password = Settings.Default.Password;
+            UpdateProvider.Password = Settings.Default.FtpPassword;
             Application.Run(new fMain());
         }
 

@@ -24,7 +24,7 @@ namespace ThermalConductivity.Forms
             tbGlobalFax.Text = Settings.Default.Fax;
             tbGlobalUrl.Text = Settings.Default.Url;
             tbGlobalName.Text = Settings.Default.Name;
-            tbGlobalPass.Text = Settings.Default.Password;
+            tbGlobalPass.Text = Settings.Default.FtpPassword;
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace ThermalConductivity.Forms
             Settings.Default.Fax = tbGlobalFax.Text;
             Settings.Default.Url = tbGlobalUrl.Text;
             Settings.Default.Name = tbGlobalName.Text;
-            Settings.Default.Password = tbGlobalPass.Text;
+            Settings.Default.FtpPassword = tbGlobalPass.Text;
 
             // A write failure is reported, not thrown, and the form still closes.
             try
