@@ -283,25 +283,28 @@ namespace ThermalConductivity
         {
             iTextSharp.text.Document document = new iTextSharp.text.Document();
 
-            // The FileStream is not closed here; document.Close() also closes the writer and its
-            // stream. An exception before Close leaves the file open and partly written.
-            PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
-            document.Open();
+            // document.Close() leaves the FileStream open, so the using closes the file, also when
+            // the report fails part-way.
+            using (var stream = new FileStream(path, FileMode.Create))
+            {
+                PdfWriter.GetInstance(document, stream);
+                document.Open();
 
-            document.Add(GetHeaderTable("Теплотехнический расчет трубопровода", true));
-            document.Add(GetMainInfoTable(GetMainValues(result.Object as Pipe, project)));
+                document.Add(GetHeaderTable("Теплотехнический расчет трубопровода", true));
+                document.Add(GetMainInfoTable(GetMainValues(result.Object as Pipe, project)));
 
-            document.Add(GetHeaderTable("Входные параметры", false));
-            document.Add(GetInfoTable(GetInputValues(result.Object as Pipe)));
+                document.Add(GetHeaderTable("Входные параметры", false));
+                document.Add(GetInfoTable(GetInputValues(result.Object as Pipe)));
 
-            document.Add(GetHeaderTable("Результаты", false));
-            document.Add(GetInfoTable(GetResultValues(result)));
+                document.Add(GetHeaderTable("Результаты", false));
+                document.Add(GetInfoTable(GetResultValues(result)));
 
-            // Adding a new page right before Close adds no page when nothing follows; it only
-            // matters in the ExportAll loops.
-            document.NewPage();
+                // Adding a new page right before Close adds no page when nothing follows; it only
+                // matters in the ExportAll loops.
+                document.NewPage();
 
-            document.Close();
+                document.Close();
+            }
         }
 
         /// <summary>
@@ -312,24 +315,27 @@ namespace ThermalConductivity
         {
             iTextSharp.text.Document document = new iTextSharp.text.Document();
 
-            PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
-            document.Open();
-
-            foreach (var result in results)
+            using (var stream = new FileStream(path, FileMode.Create))
             {
-                document.Add(GetHeaderTable("Теплотехнический расчет трубопровода", true));
-                document.Add(GetMainInfoTable(GetMainValues(result.Object as Pipe, project)));
+                PdfWriter.GetInstance(document, stream);
+                document.Open();
 
-                document.Add(GetHeaderTable("Входные параметры", false));
-                document.Add(GetInfoTable(GetInputValues(result.Object as Pipe)));
+                foreach (var result in results)
+                {
+                    document.Add(GetHeaderTable("Теплотехнический расчет трубопровода", true));
+                    document.Add(GetMainInfoTable(GetMainValues(result.Object as Pipe, project)));
 
-                document.Add(GetHeaderTable("Результаты", false));
-                document.Add(GetInfoTable(GetResultValues(result)));
+                    document.Add(GetHeaderTable("Входные параметры", false));
+                    document.Add(GetInfoTable(GetInputValues(result.Object as Pipe)));
 
-                document.NewPage();
+                    document.Add(GetHeaderTable("Результаты", false));
+                    document.Add(GetInfoTable(GetResultValues(result)));
+
+                    document.NewPage();
+                }
+
+                document.Close();
             }
-
-            document.Close();
         }
 
         internal static string[][] GetMainValues(Pipe pipe, Project project)
@@ -402,11 +408,12 @@ namespace ThermalConductivity
             var coef = AppContext.db.FittingStocksCoeffitients.Local.First(x => x.DiameterId == AppContext.db.Diameters.Local.First(z => z.Value == (result.Object as Pipe).Diameter).Id);
 
             // Extra cable per fitting type = count × per-fitting coefficient × thread count. For
-            // example, 2 latches × 1.5 × 2 threads = 6 m. ThreadCount must parse as an integer, or
-            // this throws.
-            double Latches = (result.Object as Pipe).Latches * coef.LatchesCoef * int.Parse(result.ThreadCount);
-            double Flanges = (result.Object as Pipe).Flanges * coef.FlangesCoef * int.Parse(result.ThreadCount);
-            double Footings = (result.Object as Pipe).Footing * coef.FootingCoef * int.Parse(result.ThreadCount);
+            // example, 2 latches × 1.5 × 2 threads = 6 m. A missing thread count, shown blank
+            // below, counts as no threads.
+            int.TryParse(result.ThreadCount, out int threadCount);
+            double Latches = (result.Object as Pipe).Latches * coef.LatchesCoef * threadCount;
+            double Flanges = (result.Object as Pipe).Flanges * coef.FlangesCoef * threadCount;
+            double Footings = (result.Object as Pipe).Footing * coef.FootingCoef * threadCount;
 
 
             left[0] = GetRow("Тепловые потери", result.HeatLoss ?? "", "Вт/м");
@@ -414,21 +421,21 @@ namespace ThermalConductivity
             left[2] = GetRow("Кол-во ниток", result.ThreadCount ?? "", "шт");
             left[3] = GetRow("Мощность при поддержании температуры", result.MaintainedPower ?? "", "Вт/м");
             left[4] = GetRow("Суммарная мощность обогрева", result.SummaryPower ?? "", "Вт");
-            // ContainsKey throws if CableMark is null, even though the row above tolerates null.
-            if (MaxLength.ContainsKey(result.CableMark))
+            // A missing cable mark, like the row above, leaves the maximum length blank.
+            if (result.CableMark != null && MaxLength.ContainsKey(result.CableMark))
                 left[5] = GetRow("Максимально допустимая длина кабеля для одного контура", MaxLength[result.CableMark].ToString(), "м");
             else
                 left[5] = GetRow("Максимально допустимая длина кабеля для одного контура", "", "м");
 
             // The stocked heat loss is HeatLoss × CoefficientOfStock, whatever the coefficient is;
-            // for example, 10 W/m × 1.2 = 12. HeatLoss must parse as a double in the current
-            // culture.
-            rigth[0] = GetRow("Тепловые потери, вкл. 20% запаса", string.Format("{0}", double.Parse(result.HeatLoss) * (result.Object as Pipe).CoefficientOfStock), "Вт/м");
+            // for example, 10 W/m × 1.2 = 12. HeatLoss is parsed in the current culture; a
+            // missing one leaves the row blank.
+            rigth[0] = GetRow("Тепловые потери, вкл. 20% запаса", double.TryParse(result.HeatLoss, out double heatLoss) ? string.Format("{0}", heatLoss * (result.Object as Pipe).CoefficientOfStock) : "", "Вт/м");
             rigth[1] = GetRow("Суммарная длина нагревательного кабеля", result.CableLength ?? "", "м");
             // Pipe cable is what remains of the total after the fitting allowances. For example,
-            // 100 m − 6 − 4 − 2 = 88 m.
-            double rigthCable = double.Parse(result.CableLength) - Latches - Flanges - Footings;
-            rigth[2] = GetRow("На трубу", rigthCable.ToString(), "м");
+            // 100 m − 6 − 4 − 2 = 88 m. A missing total leaves the row blank.
+            bool hasCableLength = double.TryParse(result.CableLength, out double rigthCable);
+            rigth[2] = GetRow("На трубу", hasCableLength ? (rigthCable - Latches - Flanges - Footings).ToString() : "", "м");
             rigth[3] = GetRow("Задвижки", Latches.ToString(), "");
             rigth[4] = GetRow("Фланцы", Flanges.ToString(), "");
             rigth[5] = GetRow("Опоры", Footings.ToString(), "");
@@ -440,32 +447,11 @@ namespace ThermalConductivity
         {
             iTextSharp.text.Document document = new iTextSharp.text.Document();
 
-            PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
-            document.Open();
-
-            document.Add(GetHeaderTable("Теплотехнический расчет емкости", true));
-            document.Add(GetMainInfoTable(GetMainValues(result.Object as Tank, project)));
-
-            document.Add(GetHeaderTable("Исходные данные параметры", false));
-            document.Add(GetInfoTable(GetInputValues(result.Object as Tank , result)));
-
-            document.Add(GetHeaderTable("Результаты", false));
-            document.Add(GetInfoTable(GetResultValues(result)));
-
-            document.NewPage();
-
-            document.Close();
-        }
-
-        public static void ExportAll(List<TankResult> results, Project project, string path)
-        {
-            iTextSharp.text.Document document = new iTextSharp.text.Document();
-
-            PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
-            document.Open();
-
-            foreach (var result in results)
+            using (var stream = new FileStream(path, FileMode.Create))
             {
+                PdfWriter.GetInstance(document, stream);
+                document.Open();
+
                 document.Add(GetHeaderTable("Теплотехнический расчет емкости", true));
                 document.Add(GetMainInfoTable(GetMainValues(result.Object as Tank, project)));
 
@@ -476,9 +462,36 @@ namespace ThermalConductivity
                 document.Add(GetInfoTable(GetResultValues(result)));
 
                 document.NewPage();
-            }
 
-            document.Close();
+                document.Close();
+            }
+        }
+
+        public static void ExportAll(List<TankResult> results, Project project, string path)
+        {
+            iTextSharp.text.Document document = new iTextSharp.text.Document();
+
+            using (var stream = new FileStream(path, FileMode.Create))
+            {
+                PdfWriter.GetInstance(document, stream);
+                document.Open();
+
+                foreach (var result in results)
+                {
+                    document.Add(GetHeaderTable("Теплотехнический расчет емкости", true));
+                    document.Add(GetMainInfoTable(GetMainValues(result.Object as Tank, project)));
+
+                    document.Add(GetHeaderTable("Исходные данные параметры", false));
+                    document.Add(GetInfoTable(GetInputValues(result.Object as Tank , result)));
+
+                    document.Add(GetHeaderTable("Результаты", false));
+                    document.Add(GetInfoTable(GetResultValues(result)));
+
+                    document.NewPage();
+                }
+
+                document.Close();
+            }
         }
 
         internal static string[][] GetMainValues(Tank tank, Project project)
@@ -582,15 +595,15 @@ namespace ThermalConductivity
             string[][] rigth = new string[count][];
 
             left[0] = GetRow("Тепловые потери", result.HeatLoss ?? "", "Вт/м");
-            left[1] = GetRow("Тепловые потери, вкл. 20% запаса", string.Format("{0}", double.Parse(result.HeatLoss) * (result.Object as Tank).CoefficientOfStock), "Вт/м");
+            left[1] = GetRow("Тепловые потери, вкл. 20% запаса", double.TryParse(result.HeatLoss, out double heatLoss) ? string.Format("{0}", heatLoss * (result.Object as Tank).CoefficientOfStock) : "", "Вт/м");
             left[2] = GetRow("Суммарная мощность обогрева", result.SummaryPower ?? "", "Вт");
             left[3] = GetRow("", "", "");
 
             rigth[0] = GetRow("Нагревательный кабель", result.CableMark ?? "", "");
             rigth[1] = GetRow("Мощность при поддержании температуры", result.MaintainedPower ?? "", "Вт");
             rigth[2] = GetRow("Суммарная длина нагревательного кабеля", result.CableLength ?? "", "м");
-            // Same max-length lookup as for pipes; a null CableMark throws here too.
-            if (MaxLength.ContainsKey(result.CableMark))
+            // Same max-length lookup as for pipes; a missing CableMark leaves it blank too.
+            if (result.CableMark != null && MaxLength.ContainsKey(result.CableMark))
                 rigth[3] = GetRow("Максимально допустимая длина кабеля для одного контура", MaxLength[result.CableMark].ToString(), "м");
             else
                 rigth[3] = GetRow("Максимально допустимая длина кабеля для одного контура", "", "м");
@@ -602,34 +615,13 @@ namespace ThermalConductivity
         {
             iTextSharp.text.Document document = new iTextSharp.text.Document();
 
-            PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
-            document.Open();
-
-            // The resistive report reuses the pipeline heading and the pipe type table for its
-            // type description.
-            document.Add(GetHeaderTable("Теплотехнический расчет трубопровода", true));
-            document.Add(GetMainInfoTable(GetMainValues(result.Object as Resistive, project)));
-
-            document.Add(GetHeaderTable("Входные параметры", false));
-            document.Add(GetInfoTable(GetInputValues(result.Object as Resistive)));
-
-            document.Add(GetHeaderTable("Результаты", false));
-            document.Add(GetInfoTable(GetResultValues(result)));
-
-            document.NewPage();
-
-            document.Close();
-        }
-
-        public static void ExportAll(List<ResistiveResult> results, Project project, string path)
-        {
-            iTextSharp.text.Document document = new iTextSharp.text.Document();
-
-            PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
-            document.Open();
-
-            foreach (var result in results)
+            using (var stream = new FileStream(path, FileMode.Create))
             {
+                PdfWriter.GetInstance(document, stream);
+                document.Open();
+
+                // The resistive report reuses the pipeline heading and the pipe type table for its
+                // type description.
                 document.Add(GetHeaderTable("Теплотехнический расчет трубопровода", true));
                 document.Add(GetMainInfoTable(GetMainValues(result.Object as Resistive, project)));
 
@@ -640,9 +632,36 @@ namespace ThermalConductivity
                 document.Add(GetInfoTable(GetResultValues(result)));
 
                 document.NewPage();
-            }
 
-            document.Close();
+                document.Close();
+            }
+        }
+
+        public static void ExportAll(List<ResistiveResult> results, Project project, string path)
+        {
+            iTextSharp.text.Document document = new iTextSharp.text.Document();
+
+            using (var stream = new FileStream(path, FileMode.Create))
+            {
+                PdfWriter.GetInstance(document, stream);
+                document.Open();
+
+                foreach (var result in results)
+                {
+                    document.Add(GetHeaderTable("Теплотехнический расчет трубопровода", true));
+                    document.Add(GetMainInfoTable(GetMainValues(result.Object as Resistive, project)));
+
+                    document.Add(GetHeaderTable("Входные параметры", false));
+                    document.Add(GetInfoTable(GetInputValues(result.Object as Resistive)));
+
+                    document.Add(GetHeaderTable("Результаты", false));
+                    document.Add(GetInfoTable(GetResultValues(result)));
+
+                    document.NewPage();
+                }
+
+                document.Close();
+            }
         }
         internal static string[][] GetMainValues(Resistive res, Project project)
         {

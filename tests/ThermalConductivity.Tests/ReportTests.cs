@@ -55,6 +55,23 @@ namespace ThermalConductivity.Tests
                     text = Pdf(Export(window, pdfItem, "exportPdfFileDialog", ".pdf"));
                     Assert.All(figures.Concat(new[] { "Отчеты", "Заказчик", "Результаты" }), x => Assert.Contains(x, text));
                 }
+
+                // A report written over the file of an earlier one (the dialog's overwrite question
+                // answered beforehand) replaces it.
+                string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".pdf");
+                window.Get<SaveFileDialog>("exportPdfFileDialog").OverwritePrompt = false;
+                foreach (var item in new[] { "toolStripMenuItemReportsHeatEngineeringChosenPipe", "toolStripMenuItemReportsHeatEngineeringChosenTank" })
+                {
+                    Dialog.Answer(Dialog.File(window.Get<SaveFileDialog>("exportPdfFileDialog"), path), Dialog.Result(DialogResult.OK));
+                    window.Click(item);
+                }
+                Assert.Contains(tank[0], Pdf(path));
+
+                // Figures missing from a result are left blank in the report.
+                PdfProvider.Export(new PipeResult(project.Pipes[0]), project, path);
+                Assert.Contains("Нагревательный кабель", Pdf(path));
+                PdfProvider.Export(new TankResult(project.Tanks[0]), project, path);
+                Assert.Contains("Нагревательный кабель", Pdf(path));
             }
         }
     }
