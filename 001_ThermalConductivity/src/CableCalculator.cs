@@ -253,7 +253,8 @@ namespace ThermalConductivity
                 double AbsoluteI = Powerline / res.Voltage;
                 int ShoulderCount = 1;
                 // Tries 1 to 8 shoulders until one shoulder's cable length fits the selected
-                // cable's MaxLength. Loop runs count both legs plus 5%.
+                // cable's MaxLength. A loop's shoulder length already counts both legs; its cable
+                // takes 5% more.
                 while (true)
                 {
                     if (ShoulderCount == 9)
@@ -281,7 +282,7 @@ namespace ThermalConductivity
                     // The increment happens before the length check, but this.ShoulderCount was
                     // already stored, so the reported count is the one that passed.
                     ShoulderCount++;
-                    double Rt = res.ConnectionType == "loop" ? OneShoulderLength * 2 * 1.05 : OneShoulderLength;
+                    double Rt = res.ConnectionType == "loop" ? OneShoulderLength * 1.05 : OneShoulderLength;
                     if (Rt <= SelectedCable.MaxLength)
                         break;
                 }

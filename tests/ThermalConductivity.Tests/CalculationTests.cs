@@ -119,6 +119,12 @@ namespace ThermalConductivity.Tests
             Assert.Equal("МиРК-1М", cable.Type);
             Assert.Equal(3, calculator.ShoulderCount);
             Assert.Equal(Math.Round(1000 / 3.0, 6), Math.Round(calculator.OneShoulderLength, 6));
+
+            // A loop of 150 m lays 300 m of cable out and back, 315 m with 5%: one shoulder fits 400 m.
+            res = new Resistive { Length = 150, ConnectionType = "loop", CoefficientOfStock = 1, HeatingType = "МиРК-М", MineralType = "М", WhireCoreCount = 1 };
+            calculator = new CableCalculator(AppContext.db.ResistiveCables.Local.ToList(), 1);
+            Assert.NotNull(calculator.GetCable(res));
+            Assert.Equal(1, calculator.ShoulderCount);
         }
 
         [Fact]
