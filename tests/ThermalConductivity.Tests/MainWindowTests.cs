@@ -190,6 +190,8 @@ namespace ThermalConductivity.Tests
                 window.Click("btAddPipe");
                 window.Edit("dgvPipes", 1, "dgvcPipeName", "Вторая");
 
+                // The copy carries the diameter chosen just before it.
+                window.Edit("dgvPipes", 0, "dgvcPipeDiam", 159);
                 window.RightClick("dgvPipes", 0);
                 Assert.True(menu.Visible);
                 window.Click("toolStripMenuItemCopy");
@@ -197,6 +199,7 @@ namespace ThermalConductivity.Tests
                 Assert.Equal(3, window.Project.Pipes.Count);
                 Assert.Equal(3, grid.Rows.Count);
                 Assert.Equal(50, window.Project.Pipes[2].Thickness);
+                Assert.Equal(159, window.Project.Pipes[2].Diameter);
                 Assert.NotSame(window.Project.Pipes[0], window.Project.Pipes[2]);
                 Assert.Equal(3, window.Cell("dgvPipes", 2, "dgvcPipeNum"));
 
@@ -236,6 +239,8 @@ namespace ThermalConductivity.Tests
                 Assert.All(window.Project.Pipes, x => Assert.Equal(35, x.MaxEnvironmentTemperature));
 
                 AddTank(window, 0);
+                window.Get<NumericUpDown>("nudTankMinEnvironment").Value = -25;
+                Assert.Equal(-25, window.Project.Tanks[0].MinEnvironmentTemperature);
                 window.Get<NumericUpDown>("nudTankMinFiveDays").Value = -35;
                 window.Get<NumericUpDown>("nudTankMaxEnvironment").Value = 30;
                 Assert.Equal(-35, window.Project.Tanks[0].MinEnvironmentTemperature);
@@ -343,22 +348,28 @@ namespace ThermalConductivity.Tests
         [Fact]
         public void SettingsDialogSavesWhatIsTyped()
         {
-            string engineer = Settings.Default.Engineer;
+            string engineer = Settings.Default.Engineer, password = Settings.Default.Password;
             try
             {
                 using (var form = new fGlobalSettings())
                 {
                     form.Show();
                     Dialog.Field<TextBox>(form, "tbGlobalEngineer").Text = "Иванов И. И.";
+                    Dialog.Field<TextBox>(form, "tbGlobalPass").Text = "пароль";
                     Dialog.Press("Сохранить")(form);
                 }
                 Settings.Default.Reload();
                 Assert.Equal("Иванов И. И.", Settings.Default.Engineer);
                 Assert.Equal("Иванов И. И.", new Project().Engineer);
+                // The password is kept encrypted and comes back as typed.
+                Assert.NotEqual("пароль", Settings.Default.Password);
+                using (var form = new fGlobalSettings())
+                    Assert.Equal("пароль", Dialog.Field<TextBox>(form, "tbGlobalPass").Text);
             }
             finally
             {
                 Settings.Default.Engineer = engineer;
+                Settings.Default.Password = password;
                 Settings.Default.Save();
             }
         }

@@ -43,9 +43,9 @@ namespace ThermalConductivity.Forms
 
                 // Diameters above 100 take the five-day minimum, and smaller ones take the plain
                 // minimum environment temperature. For example, 150 gives nudPipeMinFiveDays and
-                // 100 gives nudPipeMinEnvironment. The diameter branch skips both the text check
-                // and Save().
+                // 100 gives nudPipeMinEnvironment. The diameter branch skips the text check.
                 dgvPipes.Rows[e.RowIndex].Cells[dgvcPipeMinEnv.Index].Value = PipeDiam > 100 ? nudPipeMinFiveDays.Value : nudPipeMinEnvironment.Value;
+                Save();
             }
             else
             {
@@ -153,9 +153,8 @@ namespace ThermalConductivity.Forms
             bool Correct = true;
 
             // Unlike the pipe and resistive grids, this handler has no guard on the cell type and
-            // no diameter branch. Every edited column is cleaned, checked and saved, and an empty
-            // cell throws on Value.ToString().
-            string Text = dgvTanks.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Replace('.', ',');
+            // no diameter branch. Every edited column is cleaned, checked and saved.
+            string Text = dgvTanks.Rows[e.RowIndex].Cells[e.ColumnIndex].Value?.ToString().Replace('.', ',');
 
             dgvTanks.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Text;
 
@@ -191,18 +190,21 @@ namespace ThermalConductivity.Forms
             dgvTanks.BeginEdit(true);
         }
 
-        /// <summary>
-        /// This handler feeds the five-day control's value into the min-environment column, not
-        /// nudTankMinEnvironment's value.
-        /// </summary>
         private void NudTankMinEnvironment_ValueChanged(object sender, EventArgs e)
-            => ChangeTankValues(dgvcTankMinEnv, (double)nudTankMinFiveDays.Value);
+            => ChangeTankValues(dgvcTankMinEnv, (double)nudTankMinEnvironment.Value);
 
         private void NudTankMinStart_ValueChanged(object sender, EventArgs e)
             => ChangeTankValues(dgvcTankMinStart, (double)nudTankMinStart.Value);
 
         private void NudTankMaxEnvironment_ValueChanged(object sender, EventArgs e)
             => ChangeTankValues(dgvcTankMaxEnv, (double)nudTankMaxEnvironment.Value);
+
+        /// <summary>
+        /// Both this handler and NudTankMinEnvironment_ValueChanged write to the same min-environment
+        /// column. Whichever control changed last wins for every row.
+        /// </summary>
+        private void NudTankMinFiveDays_ValueChanged(object sender, EventArgs e)
+            => ChangeTankValues(dgvcTankMinEnv, (double)nudTankMinFiveDays.Value);
 
         #endregion
 
@@ -247,10 +249,11 @@ namespace ThermalConductivity.Forms
             if (e.ColumnIndex == dgvcResDiam.Index)
             {
                 // Same rule as the pipe grid: diameters above 100 take nudResMinFiveDays, and this
-                // branch neither validates nor saves.
+                // branch does not validate.
                 double Diam = double.Parse(dgvResistive.Rows[e.RowIndex].Cells[dgvcResDiam.Index].Value.ToString());
 
                 dgvResistive.Rows[e.RowIndex].Cells[dgvcResMinEnv.Index].Value = Diam > 100 ? nudResMinFiveDays.Value : nudResMinEnvironment.Value;
+                Save();
             }
             else
             {
@@ -259,8 +262,8 @@ namespace ThermalConductivity.Forms
                 {
                     bool Correct = true;
 
-                    string Text = dgvResistive.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().
-                        Replace('.', ',');
+                    string Text = dgvResistive.Rows[e.RowIndex].Cells[e.ColumnIndex].Value?.
+                        ToString().Replace('.', ',');
                     dgvResistive.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Text;
 
 

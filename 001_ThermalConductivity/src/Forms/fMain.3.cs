@@ -21,16 +21,21 @@ namespace ThermalConductivity.Forms
         /// </summary>
         private void CheckUpdates()
         {
+            var ui = System.Threading.SynchronizationContext.Current;
             new Task(() =>
             {
                 try
                 {
                     // The prompt appears only when the provider reports a newer version; a false
-                    // result ends the task silently.
+                    // result ends the task silently. It is asked on the form's thread, once the
+                    // form is shown, and is modal to it.
                     if (UpdateProvider.CheckUpdates())
-                        if (MessageBox.Show("Обнаружена новая версия программы.\r\nОбновить?", "Обновление",
-                            MessageBoxButtons.YesNo) == DialogResult.Yes)
-                            UpdateProvider.GetUpdates();
+                        ui.Send(state =>
+                        {
+                            if (MessageBox.Show(this, "Обнаружена новая версия программы.\r\nОбновить?", "Обновление",
+                                MessageBoxButtons.YesNo) == DialogResult.Yes)
+                                UpdateProvider.GetUpdates();
+                        }, null);
                 }
                 catch
                 {
@@ -806,8 +811,13 @@ namespace ThermalConductivity.Forms
             }
             catch (Exception ex)
             {
-                // A failure part-way through can leave Project set and some rows already on the
-                // grids, since nothing here rolls them back.
+                // A failure part-way through is rolled back, so no rows of the failed file stay
+                // on the grids for the next project.
+                Project = null;
+                dgvPipes.Rows.Clear();
+                dgvTanks.Rows.Clear();
+                dgvResistive.Rows.Clear();
+                HideInterface();
                 MessageBox.Show("Ошибка при открытии файла!\r\n" + ex.Message);
             }
         }

@@ -2176,7 +2176,7 @@ namespace ThermalConductivity.Forms
             this.nudTankMinFiveDays.Size = new System.Drawing.Size(60, 20);
             this.nudTankMinFiveDays.TabIndex = 4;
             this.nudTankMinFiveDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.nudTankMinFiveDays.ValueChanged += new System.EventHandler(this.NudTankMinEnvironment_ValueChanged);
+            this.nudTankMinFiveDays.ValueChanged += new System.EventHandler(this.NudTankMinFiveDays_ValueChanged);
             this.nudTankMinFiveDays.Paint += new System.Windows.Forms.PaintEventHandler(this.RemoveUpDownArrows);
             this.nudTankMinFiveDays.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SelectAllTextByMouseClick);
             this.nudTankMinFiveDays.Validating += new System.ComponentModel.CancelEventHandler(this.CheckNUDonNull);
