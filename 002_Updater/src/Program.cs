@@ -24,7 +24,13 @@ namespace Updater
                     DownloadFile(file);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // The program is started all the same; the failure is reported and the exit code
+                // tells it.
+                Console.Error.WriteLine("Ошибка обновления: " + ex.Message);
+                Environment.ExitCode = 1;
+            }
             finally
             {
                 Process.Start("ThermalConductivity.exe");
