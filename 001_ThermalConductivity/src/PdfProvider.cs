@@ -434,8 +434,7 @@ namespace ThermalConductivity
             rigth[1] = GetRow("Суммарная длина нагревательного кабеля", result.CableLength ?? "", "м");
             // Pipe cable is what remains of the total after the fitting allowances. For example,
             // 100 m − 6 − 4 − 2 = 88 m. A missing total leaves the row blank.
-            bool hasCableLength = double.TryParse(result.CableLength, out double rigthCable);
-            rigth[2] = GetRow("На трубу", hasCableLength ? (rigthCable - Latches - Flanges - Footings).ToString() : "", "м");
+            rigth[2] = GetRow("На трубу", double.TryParse(result.CableLength, out double cableLength) ? (cableLength - Latches - Flanges - Footings).ToString() : "", "м");
             rigth[3] = GetRow("Задвижки", Latches.ToString(), "");
             rigth[4] = GetRow("Фланцы", Flanges.ToString(), "");
             rigth[5] = GetRow("Опоры", Footings.ToString(), "");
