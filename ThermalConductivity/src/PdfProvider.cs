@@ -268,13 +268,13 @@ namespace ThermalConductivity
             switch (result)
             {
                 case PipeResult r:
-                    Export(result as PipeResult, project, path);
+                    Export(r, project, path);
                     break;
                 case TankResult r:
-                    Export(result as TankResult, project, path);
+                    Export(r, project, path);
                     break;
                 case ResistiveResult r:
-                    Export(result as ResistiveResult, project, path);
+                    Export(r, project, path);
                     break;
             }
         }

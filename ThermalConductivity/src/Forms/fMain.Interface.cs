@@ -51,40 +51,40 @@ namespace ThermalConductivity.Forms
         /// </summary>
         private void InitializeBindingSources()
         {
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvPipes.Columns[dgvcPipeType.Index], db.PipeTypes.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvPipes.Columns[dgvcPipeDiam.Index], db.Diameters.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvPipes.Columns[dgvcPipeInsulatMat.Index], db.ThermalInsulations.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvResistive.Columns[dgvcResType.Index], db.PipeTypes.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvResistive.Columns[dgvcResDiam.Index], db.Diameters.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvResistive.Columns[dgvcResInsulatMat.Index], db.ThermalInsulations.Local.ToList());
+            SetComboDataSource(dgvcPipeType, db.PipeTypes.Local.ToList());
+            SetComboDataSource(dgvcPipeDiam, db.Diameters.Local.ToList());
+            SetComboDataSource(dgvcPipeInsulatMat, db.ThermalInsulations.Local.ToList());
+            SetComboDataSource(dgvcResType, db.PipeTypes.Local.ToList());
+            SetComboDataSource(dgvcResDiam, db.Diameters.Local.ToList());
+            SetComboDataSource(dgvcResInsulatMat, db.ThermalInsulations.Local.ToList());
             // Voltage, core count and connection type are fixed lists built here rather than read
             // from the database. The Ids start at 1 and must stay stable, because cell values
             // refer to them.
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvResistive.Columns[dgvcResVolt.Index], new Voltage[] 
+            SetComboDataSource(dgvcResVolt, new Voltage[] 
             {
                 new Voltage() {Id = 1, Value = 220},
                 new Voltage() {Id = 2, Value = 380},
                 new Voltage() {Id = 3, Value = 500},
                 new Voltage() {Id = 4, Value = 660},
             });
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvResistive.Columns[dgvcResCoreCount.Index], new WireCore[]
+            SetComboDataSource(dgvcResCoreCount, new WireCore[]
             {
                 new WireCore() {Id = 1, Value = 1},
                 new WireCore() {Id = 2, Value = 2},
             });
             // All three connection types are offered by default. ChangeResistiveRowInterface
             // narrows a row to line and loop for every heating type except "РК".
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvResistive.Columns[dgvcResConnectType.Index], new ConnectionType[]
+            SetComboDataSource(dgvcResConnectType, new ConnectionType[]
             {
                 new ConnectionType() {Id = 1, Description = "Линия", Value = "line"},
                 new ConnectionType() {Id = 2, Description = "Петля", Value = "loop"},
                 new ConnectionType() {Id = 3, Description = "Звезда", Value = "star"}
             });
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvTanks.Columns[dgvcTankType.Index], db.TankTypes.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvTanks.Columns[dgvcTankSide.Index], db.TankStyles.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvTanks.Columns[dgvcTankHead.Index], db.TankStyles.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvTanks.Columns[dgvcTankBottom.Index], db.TankStyles.Local.ToList());
-            SetComboDataSource((DataGridViewComboBoxColumn)dgvTanks.Columns[dgvcTankInsulatMat.Index], db.ThermalInsulations.Local.ToList());
+            SetComboDataSource(dgvcTankType, db.TankTypes.Local.ToList());
+            SetComboDataSource(dgvcTankSide, db.TankStyles.Local.ToList());
+            SetComboDataSource(dgvcTankHead, db.TankStyles.Local.ToList());
+            SetComboDataSource(dgvcTankBottom, db.TankStyles.Local.ToList());
+            SetComboDataSource(dgvcTankInsulatMat, db.ThermalInsulations.Local.ToList());
         }
 
         /// <summary>
@@ -150,13 +150,13 @@ namespace ThermalConductivity.Forms
                 switch (type)
                 {
                     case Type.Pipe:
-                        result = ((PipeResult)Project.Pipes[SelectedPipe].Calculate());
+                        result = Project.Pipes[SelectedPipe].Calculate();
                         break;
                     case Type.Tank:
-                        result = ((TankResult)Project.Tanks[SelectedTank].Calculate());
+                        result = Project.Tanks[SelectedTank].Calculate();
                         break;
                     case Type.Resistive:
-                        result = ((ResistiveResult)Project.Resistives[SelectedResistive].Calculate());
+                        result = Project.Resistives[SelectedResistive].Calculate();
                         break;
                 }
 
@@ -246,13 +246,13 @@ namespace ThermalConductivity.Forms
                 switch (type)
                 {
                     case Type.Pipe:
-                        result = ((PipeResult)Project.Pipes[SelectedPipe].Calculate());
+                        result = Project.Pipes[SelectedPipe].Calculate();
                         break;
                     case Type.Tank:
-                        result = ((TankResult)Project.Tanks[SelectedTank].Calculate());
+                        result = Project.Tanks[SelectedTank].Calculate();
                         break;
                     case Type.Resistive:
-                        result = ((ResistiveResult)Project.Resistives[SelectedResistive].Calculate());
+                        result = Project.Resistives[SelectedResistive].Calculate();
                         break;
                 }
 

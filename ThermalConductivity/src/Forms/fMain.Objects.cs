@@ -311,13 +311,13 @@ namespace ThermalConductivity.Forms
                 case Pipe pipe:
                     // IndexOf returns -1 if the object is not in the list, and later indexing by
                     // the selected value would then fail.
-                    SelectedPipe = Project.Pipes.IndexOf((Pipe)techObj);
+                    SelectedPipe = Project.Pipes.IndexOf(pipe);
                     break;
                 case Tank tank:
-                    SelectedTank = Project.Tanks.IndexOf((Tank)techObj);
+                    SelectedTank = Project.Tanks.IndexOf(tank);
                     break;
                 case Resistive res:
-                    SelectedResistive = Project.Resistives.IndexOf((Resistive)techObj);
+                    SelectedResistive = Project.Resistives.IndexOf(res);
                     break;
             }
             LoadResult(techObj);

@@ -48,23 +48,23 @@ namespace ThermalConductivity.Projects
         {
             switch(techObj)
             {
-                case Pipe _:
+                case Pipe pipe:
                     // The index must be read before Remove. If the object is absent, IndexOf gives
                     // -1, and the access below then throws once the list is not empty.
-                    int index = Pipes.IndexOf((Pipe)techObj);
-                    Pipes.Remove((Pipe)techObj);
+                    int index = Pipes.IndexOf(pipe);
+                    Pipes.Remove(pipe);
                     if (Pipes.Count == 0)
                         return null;
                     return index == 0 ? Pipes[0] : Pipes[(index - 1)];
-                case Tank _:
-                    int indexT = Tanks.IndexOf((Tank)techObj);
-                    Tanks.Remove((Tank)techObj);
+                case Tank tank:
+                    int indexT = Tanks.IndexOf(tank);
+                    Tanks.Remove(tank);
                     if (Tanks.Count == 0)
                         return null;
                     return indexT == 0 ? Tanks[0] : Tanks[(indexT - 1)];
-                case Resistive _:
-                    int indexR = Resistives.IndexOf((Resistive)techObj);
-                    Resistives.Remove((Resistive)techObj);
+                case Resistive res:
+                    int indexR = Resistives.IndexOf(res);
+                    Resistives.Remove(res);
                     if (Resistives.Count == 0)
                         return null;
                     return indexR == 0 ? Resistives[0] : Resistives[(indexR - 1)];
