@@ -103,16 +103,16 @@ namespace ThermalConductivity
             List<CablePower> powers = AppContext.db.CablePowers.ToList();
             // Rated output at the maintained temperature. If no row exists it is 0, which keeps
             // the loop below stepping up the cable.
-            double resistance = powers.FirstOrDefault(x => x.Temperature == pipe.MaintainedTemperature && SelectedCable.Id == x.CableId)?.Power ?? 0;
+            double ratedPower = powers.FirstOrDefault(x => x.Temperature == pipe.MaintainedTemperature && SelectedCable.Id == x.CableId)?.Power ?? 0;
             // The loop repeats until the rated output times the runs exceeds the loss. Extra runs
             // are allowed only on pipes with a diameter over 100. Otherwise the cable steps to the
             // next power, or to the next hotter family once the top power is reached.
-            while (resistance * ThreadCount <= _heatLoss)
+            while (ratedPower * ThreadCount <= _heatLoss)
             {
                 ThreadCount = 1;
-                if (pipe.Diameter > 100 && _heatLoss <= resistance * 2)
+                if (pipe.Diameter > 100 && _heatLoss <= ratedPower * 2)
                     ThreadCount = 2;
-                else if (pipe.Diameter > 100 && _heatLoss <= resistance * 3)
+                else if (pipe.Diameter > 100 && _heatLoss <= ratedPower * 3)
                     ThreadCount = 3;
                 else
                 {
@@ -136,10 +136,10 @@ namespace ThermalConductivity
                         SelectedCable = SelectedCables.FirstOrDefault(x => x.Power > SelectedCable.Power);
                 }
 
-                resistance = powers.FirstOrDefault(x => x.Temperature == pipe.MaintainedTemperature && SelectedCable.Id == x.CableId)?.Power ?? 0;
+                ratedPower = powers.FirstOrDefault(x => x.Temperature == pipe.MaintainedTemperature && SelectedCable.Id == x.CableId)?.Power ?? 0;
                 // The hottest family at its top power still falls short, so no cable can cover
                 // this loss.
-                if (CableType == "ВТК" && SelectedCable.Power == SelectedCables.Max(x => x.Power) && resistance * ThreadCount <= _heatLoss)
+                if (CableType == "ВТК" && SelectedCable.Power == SelectedCables.Max(x => x.Power) && ratedPower * ThreadCount <= _heatLoss)
                     return null;
             }
 
@@ -327,8 +327,8 @@ namespace ThermalConductivity
                     break;
 
                 case "SPH":
-                    double RowSpClt = Math.Ceiling(tank.Diameter / (tank.Step / 1000.0));
-                    res = RowSpClt / 2 * Math.PI * tank.Diameter; // длина труб на боковине
+                    double SphereRowCount = Math.Ceiling(tank.Diameter / (tank.Step / 1000.0));
+                    res = SphereRowCount / 2 * Math.PI * tank.Diameter; // длина труб на боковине
                     break;
             }
             return res;

@@ -107,13 +107,12 @@ namespace ThermalConductivity
         private static double GetCyrcle(Tank tank) => Math.PI * Math.Pow(tank.Diameter / 2, 2);
 
         /// <summary>
-        /// Lateral cone area is pi*r*slant, where slant = sqrt(r^2 + ConeHeight^2). The local named
-        /// diameter holds the slant length.
+        /// Lateral cone area is pi*r*slant, where slant = sqrt(r^2 + ConeHeight^2).
         /// </summary>
         private static double GetCone(Tank tank)
         {
-            double diameter = Math.Sqrt(Math.Pow(tank.Diameter / 2, 2) + Math.Pow(tank.ConeHeight, 2));
-            return Math.PI * tank.Diameter / 2 * diameter;
+            double slant = Math.Sqrt(Math.Pow(tank.Diameter / 2, 2) + Math.Pow(tank.ConeHeight, 2));
+            return Math.PI * tank.Diameter / 2 * slant;
         }
 
         #endregion Расчёт площадей S-Type

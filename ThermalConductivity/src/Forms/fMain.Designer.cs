@@ -156,7 +156,7 @@ namespace ThermalConductivity.Forms
             this.dgvPipes = new System.Windows.Forms.DataGridView();
             this.dgvResistive = new System.Windows.Forms.DataGridView();
             this.dgvTanks = new System.Windows.Forms.DataGridView();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripLabelPipe = new System.Windows.Forms.ToolStripLabel();
             this.btAddPipe = new System.Windows.Forms.ToolStripButton();
             this.btDeletePipe = new System.Windows.Forms.ToolStripButton();
             this.btAddRes = new System.Windows.Forms.ToolStripButton();
@@ -1581,11 +1581,11 @@ namespace ThermalConductivity.Forms
             this.dgvTanks.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.DataGridViewTanks_CellEndEdit);
             this.dgvTanks.MouseDown += new System.Windows.Forms.MouseEventHandler(this.DataGridView_MouseDown);
             // 
-            // toolStripButton1
+            // toolStripLabelPipe
             // 
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(170, 22);
-            this.toolStripButton1.Text = "Саморегулирующийся кабель";
+            this.toolStripLabelPipe.Name = "toolStripLabelPipe";
+            this.toolStripLabelPipe.Size = new System.Drawing.Size(170, 22);
+            this.toolStripLabelPipe.Text = "Саморегулирующийся кабель";
             // 
             // btAddPipe
             // 
@@ -1641,7 +1641,7 @@ namespace ThermalConductivity.Forms
             // toolStripPipe
             // 
             this.toolStripPipe.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripButton1,
+            this.toolStripLabelPipe,
             this.btAddPipe,
             this.btDeletePipe});
             this.toolStripPipe.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;

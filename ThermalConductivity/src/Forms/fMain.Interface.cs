@@ -574,26 +574,26 @@ namespace ThermalConductivity.Forms
             var dgvCbcSide = (DataGridViewComboBoxCell)row.Cells[dgvcTankSide.Index];
             var dgvCbcHead = (DataGridViewComboBoxCell)row.Cells[dgvcTankHead.Index];
             var dgvCbcBot = (DataGridViewComboBoxCell)row.Cells[dgvcTankBottom.Index];
-            var dgvCbcCone = row.Cells[dgvcTankCone.Index];
-            var dgvCbcDiam = row.Cells[dgvcTankDiam.Index];
-            var dgvCbcHeight = row.Cells[dgvcTankHeight.Index];
-            var dgvCbcLen = row.Cells[dgvcTankLen.Index];
+            var dgvCellCone = row.Cells[dgvcTankCone.Index];
+            var dgvCellDiam = row.Cells[dgvcTankDiam.Index];
+            var dgvCellHeight = row.Cells[dgvcTankHeight.Index];
+            var dgvCellLen = row.Cells[dgvcTankLen.Index];
 
             dgvCbcSide.ReadOnly = true;
             dgvCbcHead.ReadOnly = true;
             dgvCbcBot.ReadOnly = true;
-            dgvCbcCone.ReadOnly = true;
-            dgvCbcDiam.ReadOnly = true;
-            dgvCbcHeight.ReadOnly = true;
-            dgvCbcLen.ReadOnly = true;
+            dgvCellCone.ReadOnly = true;
+            dgvCellDiam.ReadOnly = true;
+            dgvCellHeight.ReadOnly = true;
+            dgvCellLen.ReadOnly = true;
 
             dgvCbcSide.Style = blockedStyle;
             dgvCbcHead.Style = blockedStyle;
             dgvCbcBot.Style = blockedStyle;
-            dgvCbcCone.Style = blockedStyle;
-            dgvCbcDiam.Style = blockedStyle;
-            dgvCbcHeight.Style = blockedStyle;
-            dgvCbcLen.Style = blockedStyle;
+            dgvCellCone.Style = blockedStyle;
+            dgvCellDiam.Style = blockedStyle;
+            dgvCellHeight.Style = blockedStyle;
+            dgvCellLen.Style = blockedStyle;
 
             // The type code is read with ToString(), so the cell must already hold a value; a null
             // type throws here.
@@ -604,18 +604,18 @@ namespace ThermalConductivity.Forms
                     dgvCbcSide.ReadOnly = false;
                     dgvCbcSide.Style = normalStyle;
                     
-                    dgvCbcDiam.ReadOnly = false;
-                    dgvCbcDiam.Style = normalStyle;
+                    dgvCellDiam.ReadOnly = false;
+                    dgvCellDiam.Style = normalStyle;
 
-                    dgvCbcLen.ReadOnly = false;
-                    dgvCbcLen.Style = normalStyle;
+                    dgvCellLen.ReadOnly = false;
+                    dgvCellLen.Style = normalStyle;
                     
                     // The cone cell opens only for a conical side. Otherwise it is reset to 0 so a
                     // leftover cone value does not enter the calculation.
                     if (row.Cells[dgvcTankSide.Index].Value.ToString() == "CON")
                     {
-                        dgvCbcCone.ReadOnly = false;
-                        dgvCbcCone.Style = normalStyle;
+                        dgvCellCone.ReadOnly = false;
+                        dgvCellCone.Style = normalStyle;
                     }
                     else
                     {
@@ -632,18 +632,18 @@ namespace ThermalConductivity.Forms
                     dgvCbcBot.Style = normalStyle;
 
 
-                    dgvCbcDiam.ReadOnly = false;
-                    dgvCbcDiam.Style = normalStyle;
+                    dgvCellDiam.ReadOnly = false;
+                    dgvCellDiam.Style = normalStyle;
 
-                    dgvCbcHeight.ReadOnly = false;
-                    dgvCbcHeight.Style = normalStyle;
+                    dgvCellHeight.ReadOnly = false;
+                    dgvCellHeight.Style = normalStyle;
 
                     // A vertical cylinder needs the cone value when either the head or the bottom
                     // is conical.
                     if (dgvCbcBot.Value.ToString() == "CON" || dgvCbcHead.Value.ToString() == "CON")
                     {
-                        dgvCbcCone.ReadOnly = false;
-                        dgvCbcCone.Style = normalStyle;
+                        dgvCellCone.ReadOnly = false;
+                        dgvCellCone.Style = normalStyle;
                     }
                     else
                     {
@@ -652,14 +652,14 @@ namespace ThermalConductivity.Forms
                     break;
                 case "RCT":
 
-                    dgvCbcDiam.ReadOnly = false;
-                    dgvCbcDiam.Style = normalStyle;
+                    dgvCellDiam.ReadOnly = false;
+                    dgvCellDiam.Style = normalStyle;
 
-                    dgvCbcHeight.ReadOnly = false;
-                    dgvCbcHeight.Style = normalStyle;
+                    dgvCellHeight.ReadOnly = false;
+                    dgvCellHeight.Style = normalStyle;
 
-                    dgvCbcLen.ReadOnly = false;
-                    dgvCbcLen.Style = normalStyle;
+                    dgvCellLen.ReadOnly = false;
+                    dgvCellLen.Style = normalStyle;
 
                     // Rectangular and spherical tanks never use the cone value, so it is always
                     // forced to 0.
@@ -668,8 +668,8 @@ namespace ThermalConductivity.Forms
                     break;
                 case "SPH":
 
-                    dgvCbcDiam.ReadOnly = false;
-                    dgvCbcDiam.Style = normalStyle;
+                    dgvCellDiam.ReadOnly = false;
+                    dgvCellDiam.Style = normalStyle;
 
                     row.Cells[dgvcTankCone.Index].Value = 0;
                     break;

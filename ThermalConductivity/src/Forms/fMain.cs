@@ -206,7 +206,7 @@ namespace ThermalConductivity.Forms
         private DataGridViewTextBoxColumn dgvcPipeMaxEnv;
         private DataGridViewTextBoxColumn dgvcPipeMaxExplosure;
         private DataGridViewTextBoxColumn dgvcPipeMinStart;
-        private ToolStripLabel toolStripButton1;
+        private ToolStripLabel toolStripLabelPipe;
         private Button btTankMaterialCatalog;
         private DataGridViewTextBoxColumn dgvcResNum;
         private DataGridViewTextBoxColumn dgvcResName;
