@@ -59,7 +59,7 @@ namespace ThermalConductivity
             cell.PaddingTop = 20;
             cell.PaddingBottom = 15;
             cell.VerticalAlignment = Element.ALIGN_TOP;
-            cell.Border = 0;
+            cell.Border = Rectangle.NO_BORDER;
 
             PdfPTable returnTable = new PdfPTable(1);
             returnTable.AddCell(cell);
@@ -85,7 +85,7 @@ namespace ThermalConductivity
                 logoCell.PaddingBottom = 0;
                 logoCell.VerticalAlignment = Element.ALIGN_TOP;
                 logoCell.HorizontalAlignment = Element.ALIGN_RIGHT;
-                logoCell.Border = 0;
+                logoCell.Border = Rectangle.NO_BORDER;
 
                 returnTable.AddCell(logoCell);
 
@@ -142,15 +142,15 @@ namespace ThermalConductivity
 
                 // Style code assumes exactly five cells per row; GetInfoTable rows always come
                 // from Combine, which produces five.
-                cells[0].HorizontalAlignment = 0;
+                cells[0].HorizontalAlignment = Element.ALIGN_LEFT;
                 cells[1].HorizontalAlignment = Element.ALIGN_RIGHT;
                 //Пустой столбец
-                cells[3].HorizontalAlignment = 0;
+                cells[3].HorizontalAlignment = Element.ALIGN_LEFT;
                 cells[4].HorizontalAlignment = Element.ALIGN_RIGHT;
 
                 foreach (var cell in cells)
                 {
-                    cell.Border = 0;
+                    cell.Border = Rectangle.NO_BORDER;
                     cell.PaddingTop = 5;
                     cell.PaddingBottom = 5;
 
@@ -181,13 +181,13 @@ namespace ThermalConductivity
             {
                 var cells = row.GetCells();
 
-                cells[0].HorizontalAlignment = 0;
-                cells[1].HorizontalAlignment = 0;
-                cells[2].HorizontalAlignment = 0;
+                cells[0].HorizontalAlignment = Element.ALIGN_LEFT;
+                cells[1].HorizontalAlignment = Element.ALIGN_LEFT;
+                cells[2].HorizontalAlignment = Element.ALIGN_LEFT;
 
                 foreach (var cell in cells)
                 {
-                    cell.Border = 0;
+                    cell.Border = Rectangle.NO_BORDER;
                     cell.PaddingTop = 2;
                     cell.PaddingBottom = 2;
 

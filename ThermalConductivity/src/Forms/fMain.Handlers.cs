@@ -347,9 +347,7 @@ namespace ThermalConductivity.Forms
         private void btCalculate_MouseMove(object sender, MouseEventArgs e)
         {
             Button bt = (Button)sender;
-            int Y = bt.Height - 5;
-            int X = 0;
-            bt.ContextMenuStrip.Show(bt, new Point(X, Y));
+            bt.ContextMenuStrip.Show(bt, new Point(0, bt.Height - 5));
         }
 
         private void ContextMenuPipeCalculate_MouseLeave(object sender, EventArgs e)

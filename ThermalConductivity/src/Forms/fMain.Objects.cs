@@ -157,8 +157,7 @@ namespace ThermalConductivity.Forms
 
             // The return value is the total error count across all pipes, not the number of pipes
             // that have errors.
-            int errors = pipeResults.Sum(x => x.Errors.Count);
-            return errors;
+            return pipeResults.Sum(x => x.Errors.Count);
         }
 
         private void ChangePipeValues(DataGridViewColumn dgvc, double Value)
@@ -225,8 +224,7 @@ namespace ThermalConductivity.Forms
             // Same as for pipes: an empty Tanks list or a stale SelectedTank throws here.
             LoadResult(Project.Tanks[SelectedTank]);
 
-            int errors = tankResults.Sum(x => x.Errors.Count);
-            return errors;
+            return tankResults.Sum(x => x.Errors.Count);
         }
 
         private void ChangeTankValues(DataGridViewColumn dgvc, double Value)
@@ -273,8 +271,7 @@ namespace ThermalConductivity.Forms
             // An empty Resistives list or a stale SelectedResistive throws here.
             LoadResult(Project.Resistives[SelectedResistive]);
 
-            int errors = resistiveResults.Sum(x => x.Errors.Count);
-            return errors;
+            return resistiveResults.Sum(x => x.Errors.Count);
         }
 
         private void ChangeResValues(DataGridViewColumn dgvc, double Value)
