@@ -282,7 +282,7 @@ namespace ThermalConductivity
                     // The increment happens before the length check, but this.ShoulderCount was
                     // already stored, so the reported count is the one that passed.
                     ShoulderCount++;
-                    double Rt = res.ConnectionType == "loop" ? OneShoulderLength * 1.05 : OneShoulderLength;
+                    double Rt = res.ConnectionType == "loop" ? CableOnOneShoulder : OneShoulderLength;
                     if (Rt <= SelectedCable.MaxLength)
                         break;
                 }

@@ -69,11 +69,11 @@ namespace Updater
                 using (FileStream fileStream = new FileStream(localPath, FileMode.Create, FileAccess.ReadWrite))
                 {
                     byte[] byteArrayResult = new byte[1024];
-                    int readCount = stream.Read(byteArrayResult, 0, 1024);
+                    int readCount = stream.Read(byteArrayResult, 0, byteArrayResult.Length);
                     while (readCount > 0)
                     {
                         fileStream.Write(byteArrayResult, 0, readCount);
-                        readCount = stream.Read(byteArrayResult, 0, 1024);
+                        readCount = stream.Read(byteArrayResult, 0, byteArrayResult.Length);
                     }
                 }
             }
